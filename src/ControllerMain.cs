@@ -145,7 +145,7 @@ namespace Aldevik.Apps.HashTool
             {
                 return false;
             }
-            else if (taskDescription.HashType == HashType.None)
+            else if (taskDescription.HashType == HashType.Unknown)
             {
                 return false;
             }

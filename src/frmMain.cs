@@ -5,11 +5,6 @@ using System.Windows.Forms;
 
 namespace Aldevik.Apps.HashTool
 {
-    public delegate void InputFileSelectedHandler(string file);
-    public delegate void OutputDirectorySelectedHandler(string path);
-    public delegate void HashTypeSelectedHandler(HashType hashType);
-    public delegate void HashFileClickedHandler();
-
     public partial class frmMain : Form
     {
         public event InputFileSelectedHandler OnInputFileSelected;
