@@ -110,6 +110,7 @@ namespace Aldevik.Apps.HashTool
 
         public void SetHashType(HashType hashType)
         {
+            cbHashMethod.SelectedItem = hashType.ToString();
         }
 
         public void SetInputFile(string file)
