@@ -146,18 +146,20 @@ namespace Aldevik.Apps.HashTool
 
         private void btnSelectSourceFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog openFileDialog = new OpenFileDialog();
-            openFileDialog.InitialDirectory = "c:\\";
-            openFileDialog.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
-            // Index 2 selects "All files", so non-.txt files can be chosen too.
-            openFileDialog.FilterIndex = 2;
-            openFileDialog.RestoreDirectory = true;
-            
-            if (openFileDialog.ShowDialog() == DialogResult.OK)
+            using (OpenFileDialog openFileDialog = new OpenFileDialog())
             {
-                // Invoke throws if no handler is subscribed; the controller must be wired before
-                // the user can click.
-                OnInputFileSelected.Invoke(openFileDialog.FileName);
+                openFileDialog.InitialDirectory = "c:\\";
+                openFileDialog.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+                // Index 2 selects "All files", so non-.txt files can be chosen too.
+                openFileDialog.FilterIndex = 2;
+                openFileDialog.RestoreDirectory = true;
+            
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
+                {
+                    // Invoke throws if no handler is subscribed; the controller must be wired before
+                    // the user can click.
+                    OnInputFileSelected.Invoke(openFileDialog.FileName);
+                }
             }
         }
 
