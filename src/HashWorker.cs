@@ -1,3 +1,4 @@
+using System;
 using System.Security.Cryptography;
 
 
@@ -48,8 +49,8 @@ namespace Aldevik.Apps.HashTool
             if (totalLength != 0)
             {
                 // Multiplies before dividing so small steps are not lost, e.g. 250 of 1000 bytes
-                // gives 25.
-                percentageProgress = (int)(currentPos * 100 / totalLength);
+                // gives 25; capped at 100, since the position is only an estimate.
+                percentageProgress = (int)Math.Min(currentPos * 100 / totalLength, 100);
             }
 
             if (currentProgress != percentageProgress)

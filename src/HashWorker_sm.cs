@@ -114,7 +114,7 @@ namespace Aldevik.Apps.HashTool
             string notValidEmailForHash = null;
             // The byte length of the file is the total for progress, estimated as characters plus
             // two per line, so with blank lines or multi-byte text the percentage can stay below
-            // or exceed 100.
+            // 100, and with one-byte line endings it reaches the cap of 100 early.
             long totalLineLength = new FileInfo(task.InputFile).Length;
             long currentPosition = 0;
             // The writer opens before reading, so a bad line found past the sample leaves an

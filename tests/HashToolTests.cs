@@ -104,7 +104,8 @@ public class HashToolTests : IDisposable
     [Fact]
     public void HashFileWritesTheLowerCasedHashesAndCompletes()
     {
-        controller.InputFileSelected(WriteInput("John.Doe@Example.COM\r\n\r\nsecond@test.org\r\n"));
+        // LF endings: the progress estimate counts two bytes a line and so runs past the file's length.
+        controller.InputFileSelected(WriteInput("John.Doe@Example.COM\n\nsecond@test.org\n"));
         controller.OutputDirectorySelected(dir);
         controller.HashTypeSelected(HashType.MD5);
 
@@ -117,6 +118,7 @@ public class HashToolTests : IDisposable
 
         Assert.Equal("Completed", Message);
         Assert.Equal(new[] { Md5John, Md5Second }, Output("MD5"));
+        Assert.Equal(100, Find<ProgressBar>("progressBar").Value);
     }
 
     [Fact]
