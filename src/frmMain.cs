@@ -25,7 +25,7 @@ namespace Aldevik.Apps.HashTool
             SetScreenStatus(ScreenStatus.Init);
         }
 
-        private void AlloweUserInput(bool enabled)
+        private void AllowUserInput(bool enabled)
         {
             btnSelectSourceFile.Enabled = enabled;
             btnSelectOutputFile.Enabled = enabled;
@@ -51,7 +51,7 @@ namespace Aldevik.Apps.HashTool
                     lblMessage.Visible = false;
                     progressBar.Visible = false;
                     btnHashFile.Enabled = false;
-                    AlloweUserInput(true);
+                    AllowUserInput(true);
                     break;
 
                 case ScreenStatus.Ready:
@@ -59,7 +59,7 @@ namespace Aldevik.Apps.HashTool
                     progressBar.Visible = false;
                     btnHashFile.BackColor = Color.DodgerBlue;
                     btnHashFile.Enabled = true;
-                    AlloweUserInput(true);
+                    AllowUserInput(true);
                     break;
 
                 case ScreenStatus.Running:
@@ -69,7 +69,7 @@ namespace Aldevik.Apps.HashTool
                     // runs.
                     btnHashFile.BackColor = BackColor;
                     btnHashFile.Enabled = false;
-                    AlloweUserInput(false);
+                    AllowUserInput(false);
                     break;
 
                 case ScreenStatus.Complete:
@@ -78,7 +78,7 @@ namespace Aldevik.Apps.HashTool
                     progressBar.Visible = false;
                     btnHashFile.BackColor = Color.DodgerBlue;
                     btnHashFile.Enabled = true;
-                    AlloweUserInput(true);
+                    AllowUserInput(true);
                     break;
 
                 // Error re-enables everything so the user can correct the choice and retry.
@@ -88,7 +88,7 @@ namespace Aldevik.Apps.HashTool
                     progressBar.Visible = false;
                     btnHashFile.BackColor = Color.DodgerBlue;
                     btnHashFile.Enabled = true;
-                    AlloweUserInput(true);
+                    AllowUserInput(true);
                     break;
             }
         }
