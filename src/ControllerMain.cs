@@ -170,7 +170,7 @@ namespace Aldevik.Apps.HashTool
 
                 Thread t = new Thread(delegate()
                 {
-                    string result = worker.ValidateAndHash(taskDescription);
+                    worker.ValidateAndHash(taskDescription);
                 });
 
                 t.Start();

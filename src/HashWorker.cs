@@ -27,8 +27,7 @@ namespace Aldevik.Apps.HashTool
         #region Public Methods
         public static string Start(HashTask task)
         {
-            var w = new HashWorker();
-            return w.ValidateAndHash(task);            
+            return new HashWorker().ValidateAndHash(task);
         }
 
         #endregion Public Methods
